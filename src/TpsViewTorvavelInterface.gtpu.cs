@@ -20,6 +20,6 @@ namespace ABB.Robotics.SDK.Views
         public new bool Install(object tafSite, object initData) => base.Install(tafSite, initData);
         public new void Deactivate() => base.Deactivate();
         public new void Activate() => base.Activate();
-        public new void InitNewContext(object o) => base.InitNewContext(o);
+        public new void InitNewContext(object context) => base.InitNewContext(context);
     }
 }

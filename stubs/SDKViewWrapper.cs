@@ -9,6 +9,6 @@ namespace ABB.Robotics.Tps.SDK.Base
         public bool Install(object tafSite, object initData) => view.Install(tafSite, initData);
         public void Deactivate() => view.Deactivate();
         public void Activate() => view.Activate();
-        public void InitNewContext(object o) => view.InitNewContext(o);
+        public void InitNewContext(object context) => view.InitNewContext(context);
     }
 }
